@@ -96,13 +96,13 @@ namespace Setup
 
             Func<String, bool> fn_CreateFolder = null;
 
-            // Creates missing parents first by recursing on the text before the last backslash;
-            // recursion stops at the first folder that exists.
+            // Creates missing parents first by recursing on the text before the last directory
+            // separator; recursion stops at the first folder that exists.
             fn_CreateFolder = (folder) =>
             {
                 if (!Directory.Exists(folder))
                 {
-                    string parentFolder = folder.Substring(0, folder.LastIndexOf('\\'));
+                    string parentFolder = folder.Substring(0, folder.LastIndexOf(Path.DirectorySeparatorChar));
 
                     if (fn_CreateFolder(parentFolder))
                     {
@@ -210,6 +210,14 @@ namespace Setup
                     }
                     catch { }
                 }
+            }
+
+            if (runAfterComplted)
+            {
+                Process p = new Process();
+                p.StartInfo.FileName = dstFile;
+                p.StartInfo.WorkingDirectory = Path.GetDirectoryName(dstFile);
+                p.Start();
             }
 
             return true;

@@ -51,7 +51,8 @@ namespace Setup
 
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.WorkingDirectory = System.IO.Path.GetDirectoryName(exeFileName);
-                System.Diagnostics.Process.Start(exeFileName);
+                p.StartInfo.FileName = exeFileName;
+                p.Start();
                 // Ends the whole setup process at once, so no closing prompt or handler runs after
                 // the program starts.
                 System.Environment.Exit(0);
