@@ -61,7 +61,7 @@ namespace Setup
             {
                 // If the start fails, for example when the file is absent, the message is shown
                 // and this page stays open.
-                MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
