@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -101,6 +102,34 @@ namespace Setup.Tests
             Assert.Equal(folder, Main.InstallFolder);
             Assert.Equal(File.ReadAllBytes(Path.Combine(source, "docs", "readme.txt")), File.ReadAllBytes(Path.Combine(installed, "docs", "readme.txt")));
             // "Run after install" is on by default: the program starts in its install folder.
+            for (int i = 0; i < 100 && !File.Exists(Path.Combine(installed, "started.txt")); i++) System.Threading.Thread.Sleep(100);
+            Assert.True(File.Exists(Path.Combine(installed, "started.txt")));
+        }
+
+        [Fact]
+        public void OpenSoftwareStartsTheProgramInItsInstallFolder()
+        {
+            string folder = NewFolder();
+            string installed = Path.Combine(folder, "DataofAuto2020");
+            Directory.CreateDirectory(installed);
+            File.Copy(Path.Combine(NewSource("class P { static void Main() { System.IO.File.WriteAllText(\"started.txt\", \"\"); } }"), "DataofAuto.exe"), Path.Combine(installed, "DataofAuto.exe"));
+            // The click ends its process, so a small program shows step 5 for that folder and clicks there.
+            string setup = typeof(Installer).Assembly.Location;
+            string clicker = Path.Combine(Path.GetDirectoryName(setup), "OpenSoftwareClick.exe");
+            CompilerParameters options = new CompilerParameters(new[] { setup, "System.dll", "System.Drawing.dll", "System.Windows.Forms.dll" }) { GenerateExecutable = true, OutputAssembly = clicker };
+            Assert.False(new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options,
+                "class C { static void Main(string[] a) { Setup.Main.InstallFolder = a[0]; var page = new Setup.frmStep5(); page.Show(); " +
+                "typeof(System.Windows.Forms.Control).GetMethod(\"OnClick\", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)" +
+                ".Invoke(page.Controls[\"imageButton_OpenSoft\"], new object[] { System.EventArgs.Empty }); } }").Errors.HasErrors);
+
+            using (Process run = Process.Start(new ProcessStartInfo(clicker, "\"" + folder + "\"") { WorkingDirectory = NewFolder() }))
+            {
+                // An error box would keep it open: it then ends here and the test fails.
+                bool ended = run.WaitForExit(30000);
+                if (!ended) run.Kill();
+                Assert.True(ended);
+            }
+            File.Delete(clicker);
             for (int i = 0; i < 100 && !File.Exists(Path.Combine(installed, "started.txt")); i++) System.Threading.Thread.Sleep(100);
             Assert.True(File.Exists(Path.Combine(installed, "started.txt")));
         }
