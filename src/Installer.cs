@@ -191,7 +191,6 @@ namespace Setup
                 // raised.
                 try
                 {
-                    string myExePath = Application.ExecutablePath;
                     RegistryKey myKey = Registry.LocalMachine;
                     RegistryKey myRegKey = myKey.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
                     myRegKey.SetValue(Path.GetFileName(dstFile), dstFile);
