@@ -62,7 +62,7 @@ namespace Setup
         void Instal_OnInstallProgress(int curValue, int maxValue)
         {
             // Example: width 415, progress 3 of 12 gives 415 * 0.25 = 103.75, truncated to 103.
-            int len = (int)(m_PercentLen_100 * ((double)curValue / (double)maxValue));
+            int len = (int)(m_PercentLen_100 * ((double)curValue / maxValue));
             pictureBox_progress.Width = len;
         }
 
